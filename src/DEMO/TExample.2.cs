@@ -1,0 +1,131 @@
+using System;
+using System.Windows.Forms;
+
+using RadarSoft.Common;
+using RadarSoft.CommonChart;
+using RadarSoft.WinForms;
+using RadarSoft.WinForms.Grid;
+using RadarSoft.WinForms.GridChart;
+
+namespace DEMO
+{
+  /// <summary>
+  /// Binds an example to one control type; the typeof(TOLAPGrid) test picks the table grid, any
+  /// other T picks the chart.
+  /// </summary>
+  public abstract class TExample<T> : TExample where T : TOLAPControlGeneral
+  {
+    public T Grid
+    {
+      // With T as TOLAPControlGeneral the cast to T succeeds for either control, but TOLAPChart as
+      // T gives null.
+      get
+      {
+        Type AType = typeof(T);
+        if (AType == typeof(TOLAPGrid))
+          return _Main.GridTable as T;
+        else
+          return _Main.GridChart as T;
+      }
+    }
+
+    public override bool GridModeTable
+    {
+      get
+      {
+        Type AType = typeof(T);
+        if (AType == typeof(TOLAPGrid))
+          return true;
+        else
+          return false;
+      }
+    }
+
+    protected TExample(TfmMain AMain)
+      : base(AMain)
+    {
+      // Runs before the derived constructor body, so FileDescription must not depend on fields
+      // that constructor sets.
+      InitBrowser();
+    }
+
+    /// <summary>
+    /// The order matters: the saved dock state is restored before the layout and skin settings are
+    /// applied on top of it.
+    /// </summary>
+    public override void Init()
+    {
+      _Main.SuspendLayout();
+      _Main.ResumeLayout();
+      Grid.LoadDockState(RadarSoft.WinForms.Docking.TDockState.Saved);
+      // The cast matches GridModeTable only because both test typeof(T); an override of
+      // GridModeTable that disagrees makes the cast return null.
+      if (!GridModeTable)
+      {
+        var grid = Grid as TOLAPChart;
+        grid.ClearBuffer();
+        grid.OLAPChartSettings.Chart.PaletteType = TPaletteKind.Original;
+      }
+      else
+      {
+        var grid = Grid as TOLAPGrid;
+        grid.AxesLayout.MeasurePosition = TMeasurePosition.InColumns;
+        grid.AxesLayout.MeasureLayout = TLayoutArea.Horizontal;
+      }
+      Grid.Skin = RadarSoft.Common.TSkinType.Cleanty;
+      InitbtnDescription();
+      // Each call adds another browser to DescriptionPanel, since the constructor already added
+      // one.
+      InitBrowser();
+      SetButton();
+    }
+
+    void InitBrowser()
+    {
+      DescriptionPanel.Dock = DockStyle.Fill;
+      WebBrowser wb = new WebBrowser();
+
+      wb.Navigate(_Main.ShortToFullPath(this.FileDescription));
+      wb.Parent = DescriptionPanel;
+      wb.Dock = DockStyle.Fill;
+      DescriptionPanel.Visible = true;
+    }
+
+    public virtual void SetButton()
+    { }
+
+    internal override void InitbtnDescription()
+    {
+      // The main form sets up the buttons first; the toolbar is then cleared and gets only this
+      // example's helper button, and only when it is visible.
+      _Main.InitBtns(this);
+      _Main.toolStrip2.Items.Clear();
+      if (this.BtnHelper.Visible)
+        _Main.toolStrip2.Items.Add(this.BtnHelper);
+    }
+
+    /// <summary>
+    /// Resets the shared control for the next example: the layout is cleared, every measure is
+    /// hidden, and groups and calculated members are dropped from every hierarchy.
+    /// </summary>
+    public override void Close()
+    {
+      // BeginUpdate and EndUpdate bracket the reset so it is applied as one batch; an exception in
+      // the loops would skip EndUpdate.
+      Grid.BeginUpdate();
+      Grid.AxesLayout.Clear();
+
+      foreach (TMeasure AMeasure in Grid.Measures)
+        AMeasure.Visible = false;
+      foreach (TDimension ADimension in Grid.Dimensions)
+        foreach (THierarchy AHierarchy in ADimension.Hierarchies)
+        {
+          AHierarchy.DeleteGroups();
+          AHierarchy.DeleteCalculatedMembers();
+        }
+      base.Close();
+      Grid.EndUpdate();
+    }
+
+  }
+}

@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+
+using RadarSoft.WinForms;
+
+namespace DEMO
+{
+  /// <summary>
+  /// Reports example whose Init only clears the toolbar; it has an empty main description and a
+  /// grid-named short description.
+  /// </summary>
+  public class TExampleSampleReportsGeneral : TExample<TOLAPControlGeneral>
+  {
+    public TExampleSampleReportsGeneral(TfmMain AGrid)
+      : base(AGrid)
+    { }
+
+    public override string DisplayName
+    {
+      get { return "Sample Reports"; }
+    }
+
+    public override string FileShortDescription
+    {
+      get { return "html\\descrSampleReportsGrid.htm"; }
+    }
+
+    public override string FileDescription
+    {
+      get { return ""; }
+    }
+
+    public override void Init()
+    {
+      _Main.toolStrip2.Items.Clear();
+    }
+  }
+}
