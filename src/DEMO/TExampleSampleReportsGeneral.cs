@@ -5,8 +5,8 @@ using RadarSoft.WinForms;
 namespace DEMO
 {
   /// <summary>
-  /// Reports example whose Init only clears the toolbar; it has an empty main description and a
-  /// grid-named short description.
+  /// Reports example whose Init only clears the toolbar; its main description is the reports
+  /// overview page and its short description is grid-named.
   /// </summary>
   public class TExampleSampleReportsGeneral : TExample<TOLAPControlGeneral>
   {
@@ -26,7 +26,7 @@ namespace DEMO
 
     public override string FileDescription
     {
-      get { return ""; }
+      get { return "html\\AllReports.htm"; }
     }
 
     public override void Init()

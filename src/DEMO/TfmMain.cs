@@ -67,6 +67,7 @@ namespace DEMO
         /// </summary>
         internal string ShortToFullPath(string ShortName)
         {
+            ShortName = ShortName.Replace('\\', Path.DirectorySeparatorChar);
             FileInfo fi = new FileInfo(_Application.ExecutablePath);
             string ss = _Environment.CurrentDirectory;
             _Environment.CurrentDirectory = fi.Directory.FullName;
@@ -583,6 +584,8 @@ namespace DEMO
 
         protected virtual void InitSampleReports()
         {
+            _SampleReportsGrid = new TExampleSampleReportsGeneral(this);
+            _SampleReportsChart = new TExampleSampleReportsGeneral(this);
         }
 
         /// <summary>
@@ -693,15 +696,19 @@ namespace DEMO
 
         protected virtual TRadarCube GetRadarCube()
         {
-            return null;
+            return new TRadarCube();
         }
 
         protected virtual void InitListExamples()
         {
+            _ExamplesGrid.Add(_BrowseGrid);
+            _ExamplesChart.Add(_BrowseChart);
         }
 
         protected virtual void InitExampleBrowse()
         {
+            _BrowseGrid = new TExampleBrowseGrid(this);
+            _BrowseChart = new TExampleBrowseChart(this);
         }
 
         protected virtual void DoOpenSample()
@@ -725,11 +732,10 @@ namespace DEMO
 
         protected virtual void DashDockPanel_AddCustomContent(object sender, TDashDockPanel.AddContentEventArgs e)
         {
-            // The doubled '|' separator leaves an empty middle element, so index 2 is the text
-            // after "||". For example, "TExamplesPanel||_ExamplesPanel" splits into
-            // "TExamplesPanel", "" and "_ExamplesPanel". A persist string with fewer than two '|'
-            // has no index 2 and throws.
-            string typeName = e.PersistString.Split(new char[] { '|', '|' })[2];
+            // Index 0 is the example's type name, the text before "||". For example,
+            // "TExampleBrowseGrid||Browsing your OLAP cube" splits into "TExampleBrowseGrid", ""
+            // and "Browsing your OLAP cube".
+            string typeName = e.PersistString.Split(new char[] { '|', '|' })[0];
             TExample found = null;
             // Grid examples are searched before chart examples, and the first one whose type name
             // matches wins.
@@ -876,7 +882,7 @@ namespace DEMO
 
         /// <summary>
         /// A new TOLAPGrid or TOLAPChart is built for every change of example, and its cube comes
-        /// from GetRadarCube, which returns null in this class. Returns without changes when the
+        /// from GetRadarCube, which returns a new TRadarCube. Returns without changes when the
         /// new example is null.
         /// </summary>
         private void ExampleChanged(TExample exampleNew, TExample exampleOld)
@@ -962,7 +968,7 @@ namespace DEMO
             {
                 tsmLoad.Enabled = true;
                 groupBox1.Width = (int)groupBox1.Tag;
-                tvReports.Parent = groupBox1;
+                tvReports.Parent = _SaveParent;
                 groupBox1.Tag = null;
                 _Samples = null;
             }
