@@ -1,0 +1,1 @@
+<%@ Page language="c#" Codebehind="fetch.aspx.cs" AutoEventWireup="false" Inherits="demo.fetch" %>

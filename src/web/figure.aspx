@@ -1,0 +1,1 @@
+<%@ Page language="c#" Codebehind="figure.aspx.cs" AutoEventWireup="false" Inherits="demo.figure" %>
