@@ -183,6 +183,10 @@ namespace Tests
       ToolStrip bar = Field<ToolStrip>("toolStrip1");
       Field<ToolStripButton>("btnDisconnect").PerformClick();
       Assert.False(_Main.Grid.Active);
+      ToolStripDropDownButton save = Field<ToolStripDropDownButton>("tsbSaveDrop");
+      typeof(ToolStripItem).GetMethod("OnMouseEnter", Members).Invoke(save, new object[] { EventArgs.Empty });
+      Assert.False(Item(save.DropDownItems, "Save all").Enabled);
+      Assert.True(Item(save.DropDownItems, "Appearance").Enabled);
 
       bar.Items["tsbToggle"].PerformClick();
       Assert.False(_Main.Grid.ShowTree);
