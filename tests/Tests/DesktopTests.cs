@@ -62,6 +62,20 @@ namespace Tests
       return AItems.Cast<ToolStripItem>().Single(i => i.Text == AText);
     }
 
+    static void Hover(ToolStripItem AItem)
+    {
+      typeof(ToolStripItem).GetMethod("OnMouseEnter", Members).Invoke(AItem, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>
+    /// Which areas of the current control are shown: tree, grid, columns, rows, measures.
+    /// </summary>
+    bool[] Areas()
+    {
+      TOLAPControlGeneral grid = _Main.Grid;
+      return new[] { grid.ShowTree, grid.ShowGrid, grid.ShowColumn, grid.ShowRow, grid.ShowMeasure };
+    }
+
     TToolWindow WindowOf(Control AControl)
     {
       return Dash.Contents.OfType<TToolWindow>().Single(w => w.Controls.Contains(AControl));
@@ -184,7 +198,7 @@ namespace Tests
       Field<ToolStripButton>("btnDisconnect").PerformClick();
       Assert.False(_Main.Grid.Active);
       ToolStripDropDownButton save = Field<ToolStripDropDownButton>("tsbSaveDrop");
-      typeof(ToolStripItem).GetMethod("OnMouseEnter", Members).Invoke(save, new object[] { EventArgs.Empty });
+      Hover(save);
       Assert.False(Item(save.DropDownItems, "Save all").Enabled);
       Assert.True(Item(save.DropDownItems, "Appearance").Enabled);
 
@@ -199,14 +213,14 @@ namespace Tests
       Assert.Equal(TSkinType.Flat, _Main.GridChart.Skin);
 
       ToolStripMenuItem view = Field<ToolStripMenuItem>("mnView");
-      typeof(ToolStripItem).GetMethod("OnMouseEnter", Members).Invoke(view, new object[] { EventArgs.Empty });
+      Hover(view);
       Item(Field<ToolStripMenuItem>("tsmPanels").DropDownItems, "Rows").PerformClick();
       Assert.False(_Main.Grid.ShowRow);
       ToolStripMenuItem load = Field<ToolStripMenuItem>("tsmLoad");
       Item(load.DropDownItems, "Data area").PerformClick();
-      Assert.Equal(new[] { false, true, false, false, false }, new[] { _Main.Grid.ShowTree, _Main.Grid.ShowGrid, _Main.Grid.ShowColumn, _Main.Grid.ShowRow, _Main.Grid.ShowMeasure });
+      Assert.Equal(new[] { false, true, false, false, false }, Areas());
       Item(load.DropDownItems, "Pivot area").PerformClick();
-      Assert.Equal(new[] { false, true, true, true, true }, new[] { _Main.Grid.ShowTree, _Main.Grid.ShowGrid, _Main.Grid.ShowColumn, _Main.Grid.ShowRow, _Main.Grid.ShowMeasure });
+      Assert.Equal(new[] { false, true, true, true, true }, Areas());
 
       Field<ToolStripMenuItem>("tsmLayout").PerformClick();
       Assert.False(_Main.Grid.AllowEndUserDocking);
