@@ -5,9 +5,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
-using System.Xml;
+using System.Xml.Linq;
 using RadarSoft.WinForms.Docking;
 
 namespace RadarSoft.WinForms
@@ -212,27 +211,11 @@ namespace RadarSoft.WinForms
           names.Add(content.DockHandler.PersistString);
       foreach (OLAPControlSite site in _ControlSites)
         names.Add(site.Control.Name);
-      StringBuilder xml = new StringBuilder();
-      XmlWriterSettings settings = new XmlWriterSettings();
-      settings.Indent = true;
-      settings.OmitXmlDeclaration = true;
-      using (XmlWriter writer = XmlWriter.Create(xml, settings))
-      {
-        writer.WriteStartElement("DockPanel");
-        writer.WriteAttributeString("FormatVersion", "1.0");
-        writer.WriteStartElement("Contents");
-        writer.WriteAttributeString("Count", names.Count.ToString());
-        for (int i = 0; i < names.Count; i++)
-        {
-          writer.WriteStartElement("Content");
-          writer.WriteAttributeString("ID", i.ToString());
-          writer.WriteAttributeString("PersistString", names[i]);
-          writer.WriteEndElement();
-        }
-        writer.WriteEndElement();
-        writer.WriteEndElement();
-      }
-      LayoutSerializedStrings = xml.ToString().Split(new string[] { Environment.NewLine, "\n" }, StringSplitOptions.None);
+      XElement contents = new XElement("Contents", new XAttribute("Count", names.Count));
+      for (int i = 0; i < names.Count; i++)
+        contents.Add(new XElement("Content", new XAttribute("ID", i), new XAttribute("PersistString", names[i])));
+      XElement layout = new XElement("DockPanel", new XAttribute("FormatVersion", "1.0"), contents);
+      LayoutSerializedStrings = layout.ToString().Split(new string[] { Environment.NewLine, "\n" }, StringSplitOptions.None);
       File.WriteAllLines(AFile, LayoutSerializedStrings);
     }
 
@@ -243,15 +226,14 @@ namespace RadarSoft.WinForms
     internal void OpenLayout(string AFile)
     {
       LayoutSerializedStrings = File.ReadAllLines(AFile);
-      XmlDocument doc = new XmlDocument();
-      doc.LoadXml(string.Join(Environment.NewLine, LayoutSerializedStrings));
+      XElement layout = XElement.Parse(string.Join(Environment.NewLine, LayoutSerializedStrings));
       foreach (TToolWindow content in _CustomContents)
         content.DockHandler.Hide();
       foreach (OLAPControlSite site in _ControlSites.ToArray())
         site._Window.DockHandler.Close();
-      foreach (XmlElement element in doc.SelectNodes("/DockPanel/Contents/Content"))
+      foreach (XElement element in layout.Element("Contents").Elements("Content"))
       {
-        string name = element.GetAttribute("PersistString");
+        string name = (string)element.Attribute("PersistString");
         TToolWindow custom = null;
         foreach (TToolWindow content in _CustomContents)
           if (content.DockHandler.PersistString == name)
