@@ -50,15 +50,17 @@ namespace DEMO
 
     private static void doSave(TOLAPControlGeneral AGrid, string AText, TWriteProperty AWP)
     {
-      SaveFileDialog sd = new SaveFileDialog();
-      // With a default extension, a name typed without one gets ".xml" appended.
-      sd.DefaultExt = defExt;
-      sd.Filter = defFilter;
-      sd.Title = "Input file name to save " + AText;
-      // Cancel or close writes nothing; only OK reaches the serializer.
-      if (sd.ShowDialog() != DialogResult.OK)
-        return;
-      AGrid.Serializer.WriteXML(sd.FileName, AWP);
+      using (SaveFileDialog sd = new SaveFileDialog())
+      {
+        // With a default extension, a name typed without one gets ".xml" appended.
+        sd.DefaultExt = defExt;
+        sd.Filter = defFilter;
+        sd.Title = "Input file name to save " + AText;
+        // Cancel or close writes nothing; only OK reaches the serializer.
+        if (sd.ShowDialog() != DialogResult.OK)
+          return;
+        AGrid.Serializer.WriteXML(sd.FileName, AWP);
+      }
     }
   }
 }

@@ -10,19 +10,17 @@ using RadarSoft.WinForms.GridChart;
 namespace DEMO
 {
   /// <summary>
-  /// Binds an example to one control type; the typeof(TOLAPGrid) test picks the table grid, any
-  /// other T picks the chart.
+  /// Binds an example to one control type; GridModeTable picks the table grid or the chart.
   /// </summary>
   public abstract class TExample<T> : TExample where T : TOLAPControlGeneral
   {
     public T Grid
     {
-      // With T as TOLAPControlGeneral the cast to T succeeds for either control, but TOLAPChart as
-      // T gives null.
+      // With T as TOLAPControlGeneral the cast to T succeeds for either control, so an override
+      // of GridModeTable picks the control.
       get
       {
-        Type AType = typeof(T);
-        if (AType == typeof(TOLAPGrid))
+        if (GridModeTable)
           return _Main.GridTable as T;
         else
           return _Main.GridChart as T;
@@ -58,8 +56,7 @@ namespace DEMO
       _Main.SuspendLayout();
       _Main.ResumeLayout();
       Grid.LoadDockState(RadarSoft.WinForms.Docking.TDockState.Saved);
-      // The cast matches GridModeTable only because both test typeof(T); an override of
-      // GridModeTable that disagrees makes the cast return null.
+      // Grid follows GridModeTable, so the cast matches it.
       if (!GridModeTable)
       {
         var grid = Grid as TOLAPChart;
@@ -74,8 +71,7 @@ namespace DEMO
       }
       Grid.Skin = RadarSoft.Common.TSkinType.Cleanty;
       InitbtnDescription();
-      // Each call adds another browser to DescriptionPanel, since the constructor already added
-      // one.
+      // The browser that the constructor or the last Init added is replaced.
       InitBrowser();
       SetButton();
     }
@@ -83,6 +79,8 @@ namespace DEMO
     void InitBrowser()
     {
       DescriptionPanel.Dock = DockStyle.Fill;
+      while (DescriptionPanel.Controls.Count > 0)
+        DescriptionPanel.Controls[0].Dispose();
       WebBrowser wb = new WebBrowser();
 
       wb.Navigate(_Main.ShortToFullPath(this.FileDescription));
@@ -97,10 +95,11 @@ namespace DEMO
     internal override void InitbtnDescription()
     {
       // The main form sets up the buttons first; the toolbar is then cleared and gets only this
-      // example's helper button, and only when it is visible.
+      // example's helper button, and only when it is set to show. Visible is false for a button
+      // on no toolbar, so Available is read.
       _Main.InitBtns(this);
       _Main.toolStrip2.Items.Clear();
-      if (this.BtnHelper.Visible)
+      if (this.BtnHelper.Available)
         _Main.toolStrip2.Items.Add(this.BtnHelper);
     }
 

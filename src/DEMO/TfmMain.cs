@@ -780,7 +780,7 @@ namespace DEMO
             webBrowser1.Navigate(ShortToFullPath(example.FileShortDescription));
             _DescriptionPanel.Controls.Clear();
             _DescriptionPanel.Controls.Add(example.DescriptionPanel);
-            if (toolboxButton != null && example.BtnHelper != null && example.BtnHelper.Visible)
+            if (toolboxButton != null && example.BtnHelper != null && example.BtnHelper.Available)
             {
                 toolboxButton.Text = example.BtnHelper.Text;
                 toolboxButton.Enabled = example.BtnHelper.Enabled;
@@ -814,8 +814,13 @@ namespace DEMO
             }
             rect.Width += tvReports.Indent;
             rect.Height += 2;
-            e.Graphics.FillRectangle(new SolidBrush(tvReports.BackColor), rect);
-            e.Graphics.DrawString(e.Node.Text, font, new SolidBrush(color), rect);
+            using (Brush back = new SolidBrush(tvReports.BackColor), fore = new SolidBrush(color))
+            {
+                e.Graphics.FillRectangle(back, rect);
+                e.Graphics.DrawString(e.Node.Text, font, fore, rect);
+            }
+            if (font != tvReports.Font)
+                font.Dispose();
         }
 
         private void tvReports_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
@@ -836,7 +841,7 @@ namespace DEMO
 
         /// <summary>
         /// _Example[0] holds the current example and _Example[1] the previous one. The shift
-        /// happens before ExampleChanged so that it receives both.
+        /// happens before ExampleChanged so that it receives both. A null value changes nothing.
         /// </summary>
         protected TExample ExampleCurrent
         {
@@ -846,6 +851,8 @@ namespace DEMO
             }
             set
             {
+                if (value == null)
+                    return;
                 _Example[1] = _Example[0];
                 _Example[0] = value;
                 ExampleChanged(_Example[0], _Example[1]);

@@ -112,6 +112,7 @@ namespace Tests
       Assert.Equal(example.DisplayName, WindowOf(grid).Text);
       Assert.True(File.Exists(_Main.ShortToFullPath(example.FileDescription)));
       Assert.True(File.Exists(_Main.ShortToFullPath(example.FileShortDescription)));
+      Assert.Contains(example.BtnHelper, _Main.tsHelper.Items.Cast<ToolStripItem>());
       int sites = Dash.ControlSites.Count;
 
       Click(node);
@@ -165,6 +166,13 @@ namespace Tests
       Assert.Equal(before.Select(c => c.Tag), Dash.ControlSites.Select(s => s.Control.Tag));
       Assert.Empty(Dash.ControlSites.Select(s => s.Control).Intersect(before));
       Assert.Same(_Main.Grid, Dash.ActiveControlSite.Control);
+
+      // An example that no longer exists is skipped, and the current one stays.
+      TOLAPControlGeneral current = _Main.Grid;
+      File.WriteAllText(file, "<DockPanel><Contents><Content PersistString=\"TExampleGone||Gone\" /></Contents></DockPanel>");
+      Dash.OpenLayout(file);
+      File.Delete(file);
+      Assert.Same(current, _Main.Grid);
     }
 
     [Fact]
