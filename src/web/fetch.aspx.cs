@@ -17,8 +17,8 @@ namespace demo {
 			#region 页面初始化
 			
  			private void Page_Load(object sender, EventArgs e) {
- 				String figureId = Request.QueryString["oid"].ToString();
-				String type = Request.QueryString["type"].ToString();
+ 				String figureId = Request.QueryString["oid"];
+				String type = Request.QueryString["type"];
 				byte[] imageBuffer = FigureHelper.getFigureAsImage(figureId,type);
 				Response.Buffer=true;  
         		Response.BufferOutput = true;  

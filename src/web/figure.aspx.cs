@@ -19,7 +19,7 @@ namespace demo {
  			private void Page_Load(object sender, EventArgs e) {
 				String figureId = Request.Params["figureId"] ;
 				String figureId1 = Request.Headers["figureId"];
-				String type = Request.QueryString["type"].ToString();
+				String type = Request.QueryString["type"];
 				if(figureId != null && !figureId.Equals("")) {
 					String content = Request.Params["figure"];
 					FigureHelper.saveFigureAsContent(figureId,content,type);

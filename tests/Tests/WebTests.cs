@@ -125,10 +125,10 @@ namespace Tests
     }
 
     [Fact]
-    public void FetchWithoutOid_LogsTheErrorAndShowsTheErrorPage()
+    public void AMissingPage_LogsTheErrorAndShowsTheErrorPage()
     {
-      Assert.Contains("<h1>错误</h1>", Text("fetch.aspx?type=png"));
-      Assert.Contains("NullReferenceException", File.ReadAllText(Path.Combine(_Site.Dir, "App_Data", "error.log")));
+      Assert.Contains("<h1>错误</h1>", Text("missing.aspx"));
+      Assert.Contains("The file '/missing.aspx' does not exist.", File.ReadAllText(Path.Combine(_Site.Dir, "App_Data", "error.log")));
     }
   }
 }
