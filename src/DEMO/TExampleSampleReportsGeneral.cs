@@ -10,8 +10,8 @@ namespace DEMO
   /// </summary>
   public class TExampleSampleReportsGeneral : TExample<TOLAPControlGeneral>
   {
-    public TExampleSampleReportsGeneral(TfmMain AGrid)
-      : base(AGrid)
+    public TExampleSampleReportsGeneral(TfmMain AMain)
+      : base(AMain)
     { }
 
     public override string DisplayName

@@ -8,8 +8,8 @@ namespace DEMO
   /// </summary>
   internal class TExampleBrowseGrid : TExample<TOLAPGrid>
   {
-    public TExampleBrowseGrid(TfmMain AGrid)
-      : base(AGrid)
+    public TExampleBrowseGrid(TfmMain AMain)
+      : base(AMain)
     { }
 
     public override string DisplayName
@@ -33,8 +33,8 @@ namespace DEMO
   /// </summary>
   internal class TExampleBrowseChart : TExample<TOLAPChart>
   {
-    public TExampleBrowseChart(TfmMain AGrid)
-      : base(AGrid)
+    public TExampleBrowseChart(TfmMain AMain)
+      : base(AMain)
     { }
 
     public override string DisplayName

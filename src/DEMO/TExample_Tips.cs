@@ -10,8 +10,8 @@ namespace DEMO
   /// </summary>
   internal class TExampleUsefulTipsGeneral : TExample<TOLAPControlGeneral>
   {
-    public TExampleUsefulTipsGeneral(TfmMain AGrid)
-      : base(AGrid)
+    public TExampleUsefulTipsGeneral(TfmMain AMain)
+      : base(AMain)
     { }
 
     public override string DisplayName
@@ -39,8 +39,8 @@ namespace DEMO
 
   internal class TExampleUsefulTipsGrid : TExampleUsefulTipsGeneral
   {
-    public TExampleUsefulTipsGrid(TfmMain AGrid)
-      : base(AGrid)
+    public TExampleUsefulTipsGrid(TfmMain AMain)
+      : base(AMain)
     { }
 
     public override string FileDescription
@@ -68,8 +68,8 @@ namespace DEMO
 
   internal class TExampleUsefulTipsChart : TExampleUsefulTipsGeneral
   {
-    public TExampleUsefulTipsChart(TfmMain AGrid)
-      : base(AGrid)
+    public TExampleUsefulTipsChart(TfmMain AMain)
+      : base(AMain)
     { }
 
     public override string FileDescription
