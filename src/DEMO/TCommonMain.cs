@@ -6,45 +6,45 @@ namespace DEMO
 {
   class TCommonMain
   {
-    static string defExt="."+"xml";
+    static string defExt=".xml";
     static string defFilter = "Save Files(*.xml)|*.xml|All files (*.*)|*.*";
    
     /// <summary>
     /// Each item's delegate keeps AGrid, so the saves target the grid passed here.
     /// </summary>
-    public static void LoadSaveMenu(ToolStripDropDownButton Arg, TOLAPControlGeneral AGrid)
+    public static void LoadSaveMenu(ToolStripDropDownButton AButton, TOLAPControlGeneral AGrid)
     {
-      ToolStripItem ts1;
-      ToolStripItem ts2;
+      ToolStripItem saveAllItem;
+      ToolStripItem layoutItem;
       // Clearing first lets the menu be rebuilt without duplicating items.
-      Arg.DropDownItems.Clear();
-      ts1 = Arg.DropDownItems.Add("Save all", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "all", TWriteProperty.wpAll); });
-      Arg.DropDownItems.Add(new ToolStripSeparator());
-      ts2 = Arg.DropDownItems.Add("Grid laoyut", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "laoyut", TWriteProperty.wpLayout); });
-      Arg.DropDownItems.Add("Appearance", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "appearance", TWriteProperty.wpAppearance); });
-      Arg.DropDownItems.Add(new ToolStripSeparator());
-      Arg.DropDownItems.Add("wpChart", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "wpChart", TWriteProperty.wpChart); });
-      Arg.DropDownItems.Add("wpChartState", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "wpChartState", TWriteProperty.wpChartState); });
-      Arg.DropDownItems.Add(new ToolStripSeparator());
-      Arg.DropDownItems.Add("wpControls", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "wpControls", TWriteProperty.wpControls); });
-      Arg.DropDownItems.Add("wpGridAppearance", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "wpGridAppearance", TWriteProperty.wpGridAppearance); });
-      Arg.DropDownItems.Add("wpDockAppearance", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "wpDockAppearance", TWriteProperty.wpDockAppearance); });
-      Arg.DropDownItems.Add("wpPivotAppearance", null,
-        delegate(object e, EventArgs s) { doSave(AGrid, "wpPivotAppearance", TWriteProperty.wpPivotAppearance); });
+      AButton.DropDownItems.Clear();
+      saveAllItem = AButton.DropDownItems.Add("Save all", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "all", TWriteProperty.wpAll); });
+      AButton.DropDownItems.Add(new ToolStripSeparator());
+      layoutItem = AButton.DropDownItems.Add("Grid laoyut", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "laoyut", TWriteProperty.wpLayout); });
+      AButton.DropDownItems.Add("Appearance", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "appearance", TWriteProperty.wpAppearance); });
+      AButton.DropDownItems.Add(new ToolStripSeparator());
+      AButton.DropDownItems.Add("wpChart", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "wpChart", TWriteProperty.wpChart); });
+      AButton.DropDownItems.Add("wpChartState", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "wpChartState", TWriteProperty.wpChartState); });
+      AButton.DropDownItems.Add(new ToolStripSeparator());
+      AButton.DropDownItems.Add("wpControls", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "wpControls", TWriteProperty.wpControls); });
+      AButton.DropDownItems.Add("wpGridAppearance", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "wpGridAppearance", TWriteProperty.wpGridAppearance); });
+      AButton.DropDownItems.Add("wpDockAppearance", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "wpDockAppearance", TWriteProperty.wpDockAppearance); });
+      AButton.DropDownItems.Add("wpPivotAppearance", null,
+        delegate(object sender, EventArgs e) { doSave(AGrid, "wpPivotAppearance", TWriteProperty.wpPivotAppearance); });
       // Enabled state is refreshed on each mouse entry, so the "Save all" and layout items follow
       // the grid's current Active state when the menu is about to open. Each call to LoadSaveMenu
       // adds another handler, because only the items are cleared.
-      Arg.MouseEnter += delegate(object e, EventArgs s) {
-        ts1.Enabled = AGrid.Active;
-        ts2.Enabled = AGrid.Active; 
+      AButton.MouseEnter += delegate(object sender, EventArgs e) {
+        saveAllItem.Enabled = AGrid.Active;
+        layoutItem.Enabled = AGrid.Active; 
       };
     }
 
