@@ -12,10 +12,6 @@ using RadarSoft.WinForms.GridChart;
 using RadarSoft.WinForms.Docking;
 using System.Collections.Generic;
 
-using _Environment = System.Environment;
-using _Application = System.Windows.Forms.Application;
-using _Windows = System.Windows;
-
 namespace DEMO
 {
     /// <summary>
@@ -68,9 +64,9 @@ namespace DEMO
         internal string ShortToFullPath(string ShortName)
         {
             ShortName = ShortName.Replace('\\', Path.DirectorySeparatorChar);
-            FileInfo fi = new FileInfo(_Application.ExecutablePath);
-            string ss = _Environment.CurrentDirectory;
-            _Environment.CurrentDirectory = fi.Directory.FullName;
+            FileInfo fi = new FileInfo(Application.ExecutablePath);
+            string savedDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = fi.Directory.FullName;
             FileInfo fi1 = new FileInfo("../../html/" + ShortName);
             FileInfo fi2 = new FileInfo("../../../html/" + ShortName);
 
@@ -89,7 +85,7 @@ namespace DEMO
                 ShortName = fi4.FullName;
             if (fi5.Exists)
                 ShortName = fi5.FullName;
-            _Environment.CurrentDirectory = ss;
+            Environment.CurrentDirectory = savedDirectory;
             return ShortName;
         }
         #endregion
@@ -119,7 +115,7 @@ namespace DEMO
 
         string DockdefExt = ".xml";
         string DockdefFilter = "Xml files(*.xml)|*.xml|All files (*.*)|*.*";
-        string configFile = Path.Combine(Path.GetDirectoryName(_Application.ExecutablePath), "DockPanel.config");
+        string configFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "DockPanel.config");
 
 
         protected readonly List<TExample> _ExamplesChart = new List<TExample>();
@@ -255,13 +251,13 @@ namespace DEMO
         {
 
             toolStripDropDownButton1.DropDownItems.Clear();
-            List<TSkinType> tss = new List<TSkinType> { TSkinType.Office2003, TSkinType.Flat, TSkinType.Flat3D, TSkinType.UltraFlat, TSkinType.Gradient, TSkinType.Modern};
+            List<TSkinType> skins = new List<TSkinType> { TSkinType.Office2003, TSkinType.Flat, TSkinType.Flat3D, TSkinType.UltraFlat, TSkinType.Gradient, TSkinType.Modern};
             ToolStripMenuItem menu;
-            foreach (TSkinType ts in tss)
+            foreach (TSkinType skin in skins)
             {
-                menu = new ToolStripMenuItem(ts.ToString());
+                menu = new ToolStripMenuItem(skin.ToString());
                 menu.Click += new EventHandler(smiSkinFlat_Click);
-                menu.Tag = ts;
+                menu.Tag = skin;
                 toolStripDropDownButton1.DropDownItems.Add(menu);
             }
         }
@@ -283,11 +279,11 @@ namespace DEMO
         /// </summary>
         private void smiSkinFlat_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem stsi = sender as ToolStripMenuItem;
+            ToolStripMenuItem item = sender as ToolStripMenuItem;
             if (ExampleCurrent == null)
                 return;
-            GridTable.ApplySkin((TSkinType)stsi.Tag);
-            GridChart.ApplySkin((TSkinType)stsi.Tag);
+            GridTable.ApplySkin((TSkinType)item.Tag);
+            GridChart.ApplySkin((TSkinType)item.Tag);
 
 
         }
