@@ -19,7 +19,7 @@ namespace DEMO
     /// Created per example and filled with a browser by the generic subclass, both in its
     /// constructor and in each Init.
     /// </summary>
-    public System.Windows.Forms.Panel DescriptionPanel = new Panel();
+    public Panel DescriptionPanel = new Panel();
 
     private ToolStripButton btnHelper = new ToolStripButton();
     public virtual ToolStripButton BtnHelper

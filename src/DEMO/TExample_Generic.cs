@@ -31,11 +31,7 @@ namespace DEMO
     {
       get
       {
-        Type AType = typeof(T);
-        if (AType == typeof(TOLAPGrid))
-          return true;
-        else
-          return false;
+        return typeof(T) == typeof(TOLAPGrid);
       }
     }
 
