@@ -25,15 +25,15 @@ namespace DEMO
         {
           // Only the major and minor parts of the TRadarCube assembly version are shown, for
           // example 3.7 from 3.7.0.12.
-          Version iver = typeof(TRadarCube).Assembly.GetName().Version;
-          string txt = string.Format("RadarCube {0}.{1} for NET Windows Forms", iver.Major, iver.Minor);
+          Version version = typeof(TRadarCube).Assembly.GetName().Version;
+          string txt = string.Format("RadarCube {0}.{1} for NET Windows Forms", version.Major, version.Minor);
           int x = 24;
           int y = 80;
 
           Color AColor = Color.Blue;
           int offsetColor = 0;
           // With offsetColor 0 this halves each channel: blue (0,0,255) becomes (0,0,127).
-          AColor = Color.FromArgb((byte)((offsetColor + AColor.R) / 2), (byte)((offsetColor + AColor.G) / 2), (byte)((offsetColor + AColor.B) / 2));
+          AColor = Color.FromArgb((offsetColor + AColor.R) / 2, (offsetColor + AColor.G) / 2, (offsetColor + AColor.B) / 2);
           // Nine copies at alpha 8 offset by up to 2 pixels, then nine at alpha 16 offset by 1,
           // build a soft glow that the white text is drawn over last.
           using (Brush brush = new SolidBrush(Color.FromArgb(8, AColor)))
@@ -60,7 +60,7 @@ namespace DEMO
 
           Color AColor = Color.Blue;
           int offsetColor = 0;
-          AColor = Color.FromArgb((byte)((offsetColor + AColor.R) / 2), (byte)((offsetColor + AColor.G) / 2), (byte)((offsetColor + AColor.B) / 2));
+          AColor = Color.FromArgb((offsetColor + AColor.R) / 2, (offsetColor + AColor.G) / 2, (offsetColor + AColor.B) / 2);
           using (Brush brush = new SolidBrush(Color.FromArgb(8, AColor)))
           {
             for (int i = -1; i <= 1; i++)
