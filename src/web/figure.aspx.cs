@@ -18,14 +18,14 @@ namespace demo {
 			
  			private void Page_Load(object sender, EventArgs e) {
 				String figureId = Request.Params["figureId"] ;
-				String figureId1 = Request.Headers["figureId"];
+				String headerFigureId = Request.Headers["figureId"];
 				String type = Request.QueryString["type"];
 				if(figureId != null && !figureId.Equals("")) {
 					String content = Request.Params["figure"];
 					FigureHelper.saveFigureAsContent(figureId,content,type);
-				}else if(figureId1 != null && !figureId1.Equals("")){
+				}else if(headerFigureId != null && !headerFigureId.Equals("")){
 					byte[] buffer = Request.BinaryRead(Request.ContentLength);
-					FigureHelper.saveFigureAsImage(figureId1,buffer,type);
+					FigureHelper.saveFigureAsImage(headerFigureId,buffer,type);
 				}
 				else {
 					Response.Write("输入流为空");
