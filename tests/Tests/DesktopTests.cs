@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
   /// <summary>
-  /// The desktop demo's jobs, through TfmMain as Main joins it: made, SuspendInit run, shown.
+  /// The desktop demo, through TfmMain as Main starts it: made, SuspendInit run, shown.
   /// </summary>
   public class DesktopTests : IDisposable
   {
