@@ -403,80 +403,80 @@ namespace DEMO
             tsmPanels.DropDownItems.Clear();
 
             //Панели
-            ToolStripMenuItem _Menu = new ToolStripMenuItem("Tree");
-            _Menu.Checked = Grid.ShowTree;
-            _Menu.Click += delegate
+            ToolStripMenuItem menu = new ToolStripMenuItem("Tree");
+            menu.Checked = Grid.ShowTree;
+            menu.Click += delegate
             {
                 Grid.ShowTree = !Grid.ShowTree;
             };
-            tsmPanels.DropDownItems.Add(_Menu);
+            tsmPanels.DropDownItems.Add(menu);
 
-            _Menu = new ToolStripMenuItem("Grid");
-            _Menu.Checked = Grid.ShowGrid;
-            _Menu.Click += delegate
+            menu = new ToolStripMenuItem("Grid");
+            menu.Checked = Grid.ShowGrid;
+            menu.Click += delegate
             {
                 Grid.ShowGrid = !Grid.ShowGrid;
             };
-            tsmPanels.DropDownItems.Add(_Menu);
+            tsmPanels.DropDownItems.Add(menu);
 
 
 
-            _Menu = new ToolStripMenuItem("Columns");
-            _Menu.Checked = Grid.ShowColumn;
-            _Menu.Click += delegate
+            menu = new ToolStripMenuItem("Columns");
+            menu.Checked = Grid.ShowColumn;
+            menu.Click += delegate
             {
                 Grid.ShowColumn = !Grid.ShowColumn;
             };
-            tsmPanels.DropDownItems.Add(_Menu);
+            tsmPanels.DropDownItems.Add(menu);
 
-            _Menu = new ToolStripMenuItem("Rows");
-            _Menu.Checked = Grid.ShowRow;
-            _Menu.Click += delegate
+            menu = new ToolStripMenuItem("Rows");
+            menu.Checked = Grid.ShowRow;
+            menu.Click += delegate
             {
                 Grid.ShowRow = !Grid.ShowRow;
             };
-            tsmPanels.DropDownItems.Add(_Menu);
+            tsmPanels.DropDownItems.Add(menu);
 
-            _Menu = new ToolStripMenuItem("Values");
-            _Menu.Checked = Grid.ShowMeasure;
-            _Menu.Click += delegate
+            menu = new ToolStripMenuItem("Values");
+            menu.Checked = Grid.ShowMeasure;
+            menu.Click += delegate
             {
                 Grid.ShowMeasure = !Grid.ShowMeasure;
             };
-            tsmPanels.DropDownItems.Add(_Menu);
+            tsmPanels.DropDownItems.Add(menu);
             //Load
             tsmLoad.DropDownItems.Clear();
-            _Menu = new ToolStripMenuItem("All area");
-            _Menu.Click += delegate
+            menu = new ToolStripMenuItem("All area");
+            menu.Click += delegate
             {
                 Grid.LoadDockState(RadarSoft.WinForms.Docking.TDockState.Main);
             };
-            tsmLoad.DropDownItems.Add(_Menu);
+            tsmLoad.DropDownItems.Add(menu);
 
-            _Menu = new ToolStripMenuItem("Pivot area");
-            _Menu.Click += delegate
+            menu = new ToolStripMenuItem("Pivot area");
+            menu.Click += delegate
             {
                 Grid.LoadDockState(RadarSoft.WinForms.Docking.TDockState.Panel);
             };
-            tsmLoad.DropDownItems.Add(_Menu);
+            tsmLoad.DropDownItems.Add(menu);
 
-            _Menu = new ToolStripMenuItem("Data area");
-            _Menu.Click += delegate
+            menu = new ToolStripMenuItem("Data area");
+            menu.Click += delegate
             {
                 Grid.LoadDockState(RadarSoft.WinForms.Docking.TDockState.Data);
             };
-            tsmLoad.DropDownItems.Add(_Menu);
+            tsmLoad.DropDownItems.Add(menu);
 
 
             tsmLoad.DropDownItems.Add(new ToolStripSeparator());
 
-            _Menu = new ToolStripMenuItem("Load from ...");
-            _Menu.Click += new EventHandler(OpenDock_Click);
-            tsmLoad.DropDownItems.Add(_Menu);
+            menu = new ToolStripMenuItem("Load from ...");
+            menu.Click += new EventHandler(OpenDock_Click);
+            tsmLoad.DropDownItems.Add(menu);
 
-            _Menu = new ToolStripMenuItem("Save to ...");
-            _Menu.Click += new EventHandler(SaveDock_Click);
-            tsmLoad.DropDownItems.Add(_Menu);
+            menu = new ToolStripMenuItem("Save to ...");
+            menu.Click += new EventHandler(SaveDock_Click);
+            tsmLoad.DropDownItems.Add(menu);
             // The check mark follows AllowEndUserDocking, which tsmLockDock_Click toggles.
             tsmLayout.Checked = Grid.AllowEndUserDocking;
 
